@@ -1,0 +1,60 @@
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using System.IO;
+
+namespace newReportClient.ZiXunBeiAn
+{
+    public partial class ZhuCeDiZhiBianGengPanel : ZiXunBeiAnPanel
+    {
+        public ZhuCeDiZhiBianGengPanel() 
+        {
+            this.label_Title.Text += "-注册地址变更申请";
+
+            sqclPanel = new ZhuCeDiZhiBianGengFuJianPanel();
+            SetFuJianPanel(sqclPanel);
+        }
+
+        public ZhuCeDiZhiBianGengModel ParseFromUi()
+        {
+            ZhuCeDiZhiBianGengModel model = new ZhuCeDiZhiBianGengModel();
+            // The attachment names and levels come from the attachment panel; the base filing
+            // fields come from the parent panel's parse.
+            ZhuCeDiZhiBianGengModel localModel = ((ZhuCeDiZhiBianGengFuJianPanel)sqclPanel).ParseFromUi();
+            // The base fields are copied first and the ten attachment values after them, so these
+            // assignments are what the model ends up holding for those fields.
+            model.copyFromParent(base.ParseFromUi());
+            model.BgsqMc = localModel.BgsqMc;
+            model.YyzzMc = localModel.YyzzMc;
+            model.DmzsMc = localModel.DmzsMc;
+            model.QksmMc = localModel.QksmMc;
+            model.HgzsMc = localModel.HgzsMc;
+            model.BgsqMj = localModel.BgsqMj;
+            model.YyzzMj = localModel.YyzzMj;
+            model.DmzsMj = localModel.DmzsMj;
+            model.QksmMj = localModel.QksmMj;
+            model.HgzsMj = localModel.HgzsMj;
+            return model;
+        }
+
+        public override void InitializeTextBoxes(object o)
+        {
+            base.InitializeTextBoxes(o);
+            sqclPanel.InitializeTextBoxes(o);
+        }
+
+        public override int Save()
+        {
+            ZhuCeDiZhiBianGengModel model = ParseFromUi();
+            // An empty name means no file is open yet: a new name is built from two model values,
+            // for example "A-B-注册地址变更申请" saved as "A-B-注册地址变更申请.xml". Any other value resaves the
+            // opened file.
+            if (Program.currentFileName == "")
+            {
+                Program.currentFileName = model.Mjmc + "-" + model.Zcdz + "-注册地址变更申请";
+                return base.Save(model, System.IO.Path.Combine(Program.currentFileDirectory, Program.currentFileName + ".xml"));
+            }
+            else
+                return Resave(model);
+        }
+    }
+}
