@@ -231,4 +231,15 @@ namespace newReportClient
         private Dictionary<string, Xifen> xifenMap;
 
     }
+    public class Xifen
+    {
+        [XmlAttribute("key")]
+        public string Key
+        {
+            get { return key; }
+            set { key = value; }
+        }
+
+        private String key;
+    }
 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Runtime.InteropServices;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.GZip;
 using newReportClient.userInfo;
 using newReportClient.anuserInfo;

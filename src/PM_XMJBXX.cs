@@ -1751,4 +1751,16 @@ namespace newReportClient {
         }
 
     }
+
+    /// <summary>
+    /// One item of the ZiJinYuSuan list; nothing in this version reads its members.
+    /// </summary>
+    public class Zjys {
+    }
+
+    /// <summary>
+    /// One item of a QiTaFuJian list; nothing in this version reads its members.
+    /// </summary>
+    public class Qtfj {
+    }
 }

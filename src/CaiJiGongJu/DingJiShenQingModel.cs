@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
 using ICSharpCode.SharpZipLib.Zip;
-using newReportClient.DbUtil;
 
 
 namespace newReportClient.CaiJiGongJu

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using newReportClient.Model;
+using newReportClient.ZiXunBeiAn;
 
 namespace newReportClient.QiYeTouZi
 {

@@ -2,6 +2,7 @@ using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
+using newReportClient.ZiXunBeiAn;
 
 namespace newReportClient.QiYeTouZi
 {

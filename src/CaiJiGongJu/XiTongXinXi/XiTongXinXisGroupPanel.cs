@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using newReportClient.CaiJiGongJu.CommonForm;
 using System.IO;
 
 namespace newReportClient.CaiJiGongJu.XiTongXinXi

@@ -3,7 +3,7 @@ using System.Data.OleDb;
 using System.Xml.Serialization;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Windows.Forms;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q;
 
 namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q

@@ -1403,4 +1403,10 @@ namespace newReportClient.dorteDex.jun_gong_dan_wei_sb
             }
         }
     }
+
+    /// <summary>
+    /// One item of the Wqzbsckyxk list; nothing in this version reads its members.
+    /// </summary>
+    public class Wqxkz {
+    }
 }
