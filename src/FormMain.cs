@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using newReportClient.CaiJiGongJu;
+using newReportClient.CaiJiGongJu.XiTongXinXi;
 
 namespace newReportClient
 {
@@ -35,6 +37,7 @@ namespace newReportClient
 
         private static readonly FilingType[] filingTypes = new FilingType[]
         {
+            new FilingType("系统信息列表", typeof(XiTongXinXiGroupPanel), typeof(XiTongXinXiGroup)),
         };
 
         private MyDataPanel currentPanel;

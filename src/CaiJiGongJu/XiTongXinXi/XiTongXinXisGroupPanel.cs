@@ -43,12 +43,12 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
             string Xtlb = "";
             string Aqbhdj = "";
             // Fills the code-to-label maps that TryGetValue reads below.
-            XiTongXinXisPanel.MapKeyValues();
+            XiTongXinXiPanel.MapKeyValues();
             foreach (XiTongXinXiModel m in Model.xtxxGroup)
             {
                 // An unknown code leaves the display text as null, and the cell shows empty.
-                XiTongXinXisPanel.XtlbMap.TryGetValue(m.Xtlb, out Xtlb);
-                XiTongXinXisPanel.AqbhdjMap.TryGetValue(m.AqbhDj, out Aqbhdj);
+                XiTongXinXiPanel.XtlbMap.TryGetValue(m.Xtlb, out Xtlb);
+                XiTongXinXiPanel.AqbhdjMap.TryGetValue(m.AqbhDj, out Aqbhdj);
                 XtxxDataGridView.Rows.Add(new object[] { m.Xh, m.Xtbh, m.Xtmc, Xtlb, Aqbhdj });
                 XtxxDataGridView.Rows[XtxxDataGridView.RowCount - 1].Tag = m;
             }
@@ -73,15 +73,15 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
             // is a - 1.
             int a = XtxxDataGridView.RowCount+1;
             parent = a.ToString();
-            XiTongXinXisForm form = new XiTongXinXisForm(parent);
+            XiTongXinXiForm form = new XiTongXinXiForm(parent);
             string Xtlb = "";
             string Aqbhdj = "";
             if (form.ShowDialog() == DialogResult.OK)
             {
                 XiTongXinXiModel Model = form.model;
                 Model.Xh = a.ToString();
-                XiTongXinXisPanel.XtlbMap.TryGetValue(Model.Xtlb, out Xtlb);
-                XiTongXinXisPanel.AqbhdjMap.TryGetValue(Model.AqbhDj, out Aqbhdj);
+                XiTongXinXiPanel.XtlbMap.TryGetValue(Model.Xtlb, out Xtlb);
+                XiTongXinXiPanel.AqbhdjMap.TryGetValue(Model.AqbhDj, out Aqbhdj);
                 XtxxDataGridView.Rows.Add(new object[] { Model.Xh, Model.Xtbh, Model.Xtmc, Xtlb, Aqbhdj });
                 XtxxDataGridView.Rows[a-1].Tag = Model;
             }
@@ -96,7 +96,7 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
             string Xtlb = "";
             string Aqbhdj = "";
             DataGridViewRow dgvRow = XtxxDataGridView.SelectedRows[0];
-            XiTongXinXisForm form = new XiTongXinXisForm(parent);
+            XiTongXinXiForm form = new XiTongXinXiForm(parent);
             // The form is given the row's own model object, so changes to it reach the saved data
             // even though only the cells are rewritten here.
             form.model = (XiTongXinXiModel)dgvRow.Tag;
@@ -104,8 +104,8 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
             if (form.ShowDialog() == DialogResult.OK)
             {
                 XiTongXinXiModel Model = form.model;
-                XiTongXinXisPanel.XtlbMap.TryGetValue(Model.Xtlb, out Xtlb);
-                XiTongXinXisPanel.AqbhdjMap.TryGetValue(Model.AqbhDj, out Aqbhdj);
+                XiTongXinXiPanel.XtlbMap.TryGetValue(Model.Xtlb, out Xtlb);
+                XiTongXinXiPanel.AqbhdjMap.TryGetValue(Model.AqbhDj, out Aqbhdj);
                 
                 dgvRow.Cells[0].Value = Model.Xh;
                 dgvRow.Cells[1].Value = Model.Xtbh;
