@@ -5,6 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using newReportClient.CaiJiGongJu;
 using newReportClient.CaiJiGongJu.XiTongXinXi;
+using newReportClient.ZiXunBeiAn;
 
 namespace newReportClient
 {
@@ -37,6 +38,8 @@ namespace newReportClient
 
         private static readonly FilingType[] filingTypes = new FilingType[]
         {
+            new FilingType("注册地址变更申请", typeof(ZhuCeDiZhiBianGengPanel), typeof(ZhuCeDiZhiBianGengModel)),
+            new FilingType("代表人变更", typeof(DaiBiaoRenBianGengPanel), typeof(DaiBiaoRenBianGengModel)),
             new FilingType("系统信息列表", typeof(XiTongXinXiGroupPanel), typeof(XiTongXinXiGroup)),
         };
 

@@ -1,35 +1,46 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
 namespace newReportClient.Tests
 {
     /// <summary>
-    /// Answers the modal dialog that a handler opens, as the user would, then runs the handler.
+    /// Answers the modal dialog that an action opens, as the user would.
     /// </summary>
     public static class Dialog
     {
-        public static void Answer<TForm>(Action<TForm> answer, object owner, string handler) where TForm : Form
+        public static void Answer(Func<Form, bool> match, Action<Form> answer, Action open)
         {
             Timer timer = new Timer { Interval = 20 };
             Exception failure = null;
             timer.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is TForm && f.Visible)
-                    {
-                        timer.Stop();
-                        try { answer((TForm)f); }
-                        catch (Exception e) { failure = e; f.DialogResult = DialogResult.Abort; }
-                        return;
-                    }
-                }
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Visible && match(o));
+                if (f == null) return;
+                timer.Stop();
+                try { answer(f); }
+                catch (Exception e) { failure = e; f.DialogResult = DialogResult.Abort; }
             };
             timer.Start();
-            try { Invoke(owner, handler); }
+            try { open(); }
             finally { timer.Dispose(); }
             if (failure != null) throw failure;
+        }
+
+        public static void Answer<TForm>(Action<TForm> answer, object owner, string handler) where TForm : Form
+        {
+            Answer(f => f is TForm, f => answer((TForm)f), () => Invoke(owner, handler));
+        }
+
+        /// <summary>Picks a file in the OpenFileDialog that the action opens.</summary>
+        public static void PickFile(string path, Action open)
+        {
+            Answer(f => f.Text == "Open", f =>
+            {
+                f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = path;
+                f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            }, open);
         }
 
         /// <summary>Runs a private event handler of the program.</summary>
@@ -47,6 +58,15 @@ namespace newReportClient.Tests
         public static void Click(Control parent, string button)
         {
             Find<Button>(parent, button).PerformClick();
+        }
+
+        /// <summary>FormMain, shown, with the filing type chosen.</summary>
+        public static FormMain Main(string type)
+        {
+            FormMain main = new FormMain();
+            main.comboBox_Type.SelectedItem = main.comboBox_Type.Items.Cast<object>().First(i => i.ToString() == type);
+            main.Show();
+            return main;
         }
     }
 }

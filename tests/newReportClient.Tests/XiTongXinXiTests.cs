@@ -26,8 +26,7 @@ namespace newReportClient.Tests
         [Fact]
         public void AddEditDeleteSaveAndOpenAgain()
         {
-            FormMain main = new FormMain();
-            main.comboBox_Type.SelectedItem = main.comboBox_Type.Items.Cast<object>().First(i => i.ToString() == "系统信息列表");
+            FormMain main = Dialog.Main("系统信息列表");
             MyDataPanel panel = main.NewFiling();
             DataGridView grid = Dialog.Find<DataGridView>(panel, "XtxxDataGridView");
 
@@ -35,13 +34,13 @@ namespace newReportClient.Tests
             Dialog.Answer<XiTongXinXiForm>(f => Fill(f, "门户", "03", "3"), panel, "onClickAddXtxxBtn");
             Assert.Equal(new[] { "2", "", "门户", "门户网站", "第三级" }, Cells(grid.Rows[1]));
 
-            grid.Rows[1].Selected = true;
+            grid.CurrentCell = grid.Rows[1].Cells[0];
             Dialog.Answer<XiTongXinXiForm>(f =>
             {
                 Assert.Equal("门户", Dialog.Find<TextBox>(f, "Xtmc").Text);
                 Fill(f, "门户网站群", "03", "4");
             }, panel, "onClickedModifyXtxxBtn");
-            grid.Rows[0].Selected = true;
+            grid.CurrentCell = grid.Rows[0].Cells[0];
             Dialog.Invoke(panel, "onClickedeleteXtxxBtn");
             Assert.Equal(new[] { "1", "", "门户网站群", "门户网站", "第四级" }, Cells(grid.Rows[0]));
 
