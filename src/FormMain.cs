@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q;
 using newReportClient.CaiJiGongJu;
 using newReportClient.CaiJiGongJu.XiTongXinXi;
 using newReportClient.ZiXunBeiAn;
@@ -38,6 +39,7 @@ namespace newReportClient
 
         private static readonly FilingType[] filingTypes = new FilingType[]
         {
+            new FilingType("军工行业标准申请", typeof(JunGongHangYeBZSQPanel), typeof(HYBZ_XQSB)),
             new FilingType("注册地址变更申请", typeof(ZhuCeDiZhiBianGengPanel), typeof(ZhuCeDiZhiBianGengModel)),
             new FilingType("代表人变更", typeof(DaiBiaoRenBianGengPanel), typeof(DaiBiaoRenBianGengModel)),
             new FilingType("系统信息列表", typeof(XiTongXinXiGroupPanel), typeof(XiTongXinXiGroup)),

@@ -43,6 +43,21 @@ namespace newReportClient.Tests
             }, open);
         }
 
+        /// <summary>Answers every message box that the action shows with the first of the buttons it has.</summary>
+        public static void Confirm(Action open, params string[] buttons)
+        {
+            Timer timer = new Timer { Interval = 20 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Visible && o.GetType().Name == "MessageBoxForm");
+                if (box != null)
+                    box.Controls.OfType<Button>().First(b => buttons.Contains(b.Text)).PerformClick();
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); }
+        }
+
         /// <summary>Runs a private event handler of the program.</summary>
         public static void Invoke(object owner, string handler)
         {

@@ -130,7 +130,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
         /// 终验
         /// </summary>
         /// <returns></returns>
-        public bool FinalyValidate(out string errorMesage)
+        public override bool FinalyValidate(out string errorMesage)
         {
             bool retValue = true;
 
@@ -597,6 +597,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
             for (int i = 0; i < this.dg_czrinfo_qtfj.RowCount; i++)
             {
                 this.dg_czrinfo_qtfj.Rows[i].Cells[0].Value = i + 1; ;
+                ((QiTaFuJian)this.dg_czrinfo_qtfj.Rows[i].Tag).XuHao = (i + 1).ToString();
             }
             MessageBox.Show("删除成功");
         }

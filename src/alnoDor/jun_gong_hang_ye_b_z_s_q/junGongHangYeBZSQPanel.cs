@@ -327,6 +327,23 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             }
         }
 
+        public override void InitializeTextBoxes(object o) {
+            base.InitializeTextBoxes(o);
+            if (o is HYBZ_XQSB)
+                hybz_xqsb_jghybzsq = (HYBZ_XQSB)o;
+        }
+
+        public override int Save() {
+            HYBZ_XQSB model = hybz_xqsb_jghybzsq;
+            // As in the other panels: the first save names the file, later saves write it again.
+            if (Program.currentFileName == "") {
+                Program.currentFileName = mj.Text + "-" + model.Jgbzmc + "-军工行业标准申请";
+                return Save(model, System.IO.Path.Combine(Program.currentFileDirectory, Program.currentFileName + ".xml"));
+            } else {
+                return Resave(model);
+            }
+        }
+
         /// <summary>
         /// 得到文件
         /// </summary>
