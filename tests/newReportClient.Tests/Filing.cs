@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -32,6 +34,8 @@ namespace newReportClient.Tests
 
         public void Dispose()
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
             foreach (string f in Directory.GetFiles(root, "*", SearchOption.AllDirectories))
                 File.SetAttributes(f, FileAttributes.Normal);
             Directory.Delete(root, true);
