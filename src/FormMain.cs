@@ -52,13 +52,7 @@ namespace newReportClient
             InitializeComponent();
             this.Text = "离线申报客户端 " + Program.versionno;
             this.comboBox_Type.Items.AddRange(filingTypes);
-            if (this.comboBox_Type.Items.Count > 0)
-                this.comboBox_Type.SelectedIndex = 0;
-        }
-
-        internal MyDataPanel CurrentPanel
-        {
-            get { return currentPanel; }
+            this.comboBox_Type.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -110,15 +104,11 @@ namespace newReportClient
 
         private void button_New_Click(object sender, EventArgs e)
         {
-            if (comboBox_Type.SelectedItem == null)
-                return;
             NewFiling();
         }
 
         private void button_Open_Click(object sender, EventArgs e)
         {
-            if (comboBox_Type.SelectedItem == null)
-                return;
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.InitialDirectory = Program.defaultPath;
             dlg.Filter = "申请文件(*.xml)|*.xml";

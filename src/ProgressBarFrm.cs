@@ -48,7 +48,6 @@ namespace newReportClient
                         }
                     }
                     progressBar.Value++;
-                    Application.DoEvents();
                 }
             }
         }

@@ -25,10 +25,10 @@ namespace newReportClient.Tests
         }
 
         /// <summary>A file outside the filing folder, as the user would pick it.</summary>
-        protected string Outside(string name, string text = "x")
+        protected string Outside(string name)
         {
             string path = Path.Combine(root, name);
-            File.WriteAllText(path, text);
+            File.WriteAllText(path, name);
             return path;
         }
 

@@ -26,7 +26,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
             {
                 int index;
                 if (dic.M_J[i].TypeName == mj && Int32.TryParse(dic.M_J[i].TypeCode, out index))
-                    count = Math.Min(index + 2, dic.M_J.Length);
+                    count = index + 2;
             }
             ArrayList list = new ArrayList();
             for (int i = 0; i < count; i++)
@@ -48,7 +48,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
             get
             {
                 info.FuJian = this.fuJian.Text;
-                info.Fjmj = this.fjmj.SelectedValue == null ? "" : this.fjmj.SelectedValue.ToString();
+                info.Fjmj = this.fjmj.SelectedValue.ToString();
                 return info;
             }
             set
