@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -43,19 +44,22 @@ namespace newReportClient.Tests
             }, open);
         }
 
-        /// <summary>Answers every message box that the action shows with the first of the buttons it has.</summary>
-        public static void Confirm(Action open, params string[] buttons)
+        /// <summary>Answers every message box that the action shows with the first of the buttons it has; returns their messages.</summary>
+        public static List<string> Confirm(Action open, params string[] buttons)
         {
+            List<string> messages = new List<string>();
             Timer timer = new Timer { Interval = 20 };
             timer.Tick += delegate
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Visible && o.GetType().Name == "MessageBoxForm");
-                if (box != null)
-                    box.Controls.OfType<Button>().First(b => buttons.Contains(b.Text)).PerformClick();
+                if (box == null) return;
+                messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                box.Controls.OfType<Button>().First(b => buttons.Contains(b.Text)).PerformClick();
             };
             timer.Start();
             try { open(); }
             finally { timer.Dispose(); }
+            return messages;
         }
 
         /// <summary>Runs a private event handler of the program.</summary>

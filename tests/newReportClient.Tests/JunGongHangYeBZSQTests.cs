@@ -106,8 +106,13 @@ namespace newReportClient.Tests
             F<ComboBox>(p, "mj").SelectedValue = "1";
             Assert.Equal(new[] { "非密", "内部", "秘密" }, F<ComboBox>(p, "fjmj").Items.Cast<Dictionary>().Select(d => d.DicText));
             Assert.Equal(3, F<ComboBox>(p, "bzywmj").Items.Count);
+            F<ComboBox>(p, "mj").SelectedValue = "2";
+            Assert.Equal(4, F<ComboBox>(p, "bzmj").Items.Count);
+            F<ComboBox>(p, "bzywmj").SelectedValue = "2";
             F<ComboBox>(p, "mj").SelectedValue = "FM";
-            Assert.Equal(3, F<ComboBox>(p, "bzmj").Items.Count);
+            foreach (string name in new[] { "bzywmj", "fjmj", "bzmj" })
+                Assert.Equal(new[] { "FM" }, F<ComboBox>(p, name).Items.Cast<Dictionary>().Select(d => d.DicId));
+            Assert.Equal("FM", F<ComboBox>(p, "bzywmj").SelectedValue);
 
             F<ComboBox>(p, "jghybzfw").SelectedValue = "MYHTZYCPJJS";
             Dialog.Invoke(p, "jghybzfw_SelectionChangeCommitted");
@@ -119,6 +124,7 @@ namespace newReportClient.Tests
         {
             FormMain main = Dialog.Main("军工行业标准申请");
             MyDataPanel p = main.NewFiling();
+            Fill(p);
             F<ComboBox>(p, "mj").SelectedValue = "0";
             DataGridView grid = F<DataGridView>(p, "dg_czrinfo_qtfj");
             AddAttachment(p, "a.doc", "0");
@@ -143,6 +149,12 @@ namespace newReportClient.Tests
             Assert.False(File.Exists(Path.Combine(Program.currentFileDirectory, "a.doc")));
             QiTaFuJian left = ((JunGongHangYeBZSQPanel)p).hybz_xqsb_jghybzsq.Qi_Ta_Fu_Jian.Single();
             Assert.Equal(new[] { "1", "b.doc", "0" }, new[] { left.XuHao, left.FuJian, left.Fjmj });
+
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Dialog.Confirm(() => Dialog.Click(p, "btn_ky_del_ys"), "Yes", "OK");
+            Assert.Equal("保存成功", main.SaveFiling());
+            HYBZ_XQSB saved = (HYBZ_XQSB)new XmlUtil().LoadFromXml(Directory.GetFiles(Program.currentFileDirectory, "*.xml").Single(), typeof(HYBZ_XQSB));
+            Assert.Empty(saved.Qi_Ta_Fu_Jian);
         }
     }
 }

@@ -78,14 +78,11 @@ namespace newReportClient.Tests
             form.Shown += delegate
             {
                 Dialog.Find<TextBox>(form, "Xtmc").Text = " ";
-                Dialog.Click(form, "button_Ok");
+                Assert.Equal(new[] { "系统名称不能为空\r\n" }, Dialog.Confirm(() => Dialog.Click(form, "button_Ok"), "OK"));
                 Assert.Equal(DialogResult.None, form.DialogResult);
                 form.Close();
             };
             Assert.Equal(DialogResult.Cancel, form.ShowDialog());
-            string msg;
-            Assert.False(new XiTongXinXiPanel(null).FinalyValidate(out msg));
-            Assert.Equal("系统名称不能为空\r\n", msg);
         }
     }
 }

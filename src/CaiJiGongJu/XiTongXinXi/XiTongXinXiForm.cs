@@ -137,10 +137,11 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
 		private void button_Ok_Click(object sender, EventArgs e)
 		{
             string errormsg = "";
-            // The dialog closes with OK only when final validation passes; otherwise it stays
-            // open.
+            // The dialog closes with OK only when final validation passes; otherwise it shows the
+            // message and stays open.
             if (!this.xtxxPanel.FinalyValidate(out errormsg))
             {
+                MessageBox.Show(errormsg);
             }
             else
             {

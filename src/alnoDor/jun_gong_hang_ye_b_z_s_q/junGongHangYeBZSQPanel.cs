@@ -510,16 +510,13 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             if (kscx_nb.Checked) info.Zdpfqfhjl = "1";        //初审意见-批复前复核结论
             if (kscx_hb.Checked) info.Zdpfqfhjl = "2";        //初审意见-批复前复核结论
             // Each row's Tag is expected to hold a QiTaFuJian. A row without one adds a null
-            // entry. When the grid is empty, Qi_Ta_Fu_Jian is not assigned and keeps its previous
-            // value.
+            // entry. An empty grid gives an empty list.
             int rows = dg_czrinfo_qtfj.Rows.Count;
-            if (0 != rows) {
-                QiTaFuJian[] fileFujian = new QiTaFuJian[rows];
-                for (int i = 0; i < rows; i++) {
-                    fileFujian[i] = (QiTaFuJian)dg_czrinfo_qtfj.Rows[i].Tag;
-                }
-                info.Qi_Ta_Fu_Jian = fileFujian;
+            QiTaFuJian[] fileFujian = new QiTaFuJian[rows];
+            for (int i = 0; i < rows; i++) {
+                fileFujian[i] = (QiTaFuJian)dg_czrinfo_qtfj.Rows[i].Tag;
             }
+            info.Qi_Ta_Fu_Jian = fileFujian;
             return info;//返回标准单
         }
         /// <summary>
@@ -767,10 +764,9 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             ArrayList fileMJ2 = new ArrayList();
             ArrayList fileMJ3 = new ArrayList();
             int index = 0;
-            // A selected value that is not an integer returns here, and the three dependent combo
-            // boxes keep whatever options they had before.
+            // A selected value that is not an integer (非密) gives the first entry alone.
             bool bl = Int32.TryParse(mj.SelectedValue.ToString(), out index);
-            if (!bl) return;
+            if (!bl) index = -1;
             PM_XMJBXX dic = fileParsing();
             // Builds the first index + 2 classification entries, so dic.M_J must hold at least
             // that many. For example, a selected value of "1" gives entries 0, 1 and 2 to all
