@@ -94,6 +94,7 @@ namespace newReportClient.Tests
             string msg = main.SaveFiling();
             Assert.Contains("标准名称不能为空\r\n", msg);
             Assert.Contains("请选择适用行业\r\n", msg);
+            Assert.Contains("采用标准不能为空\r\n", msg);
             Assert.DoesNotContain("批准前复核意见", msg);
             Assert.Empty(Directory.GetFiles(Program.currentFileDirectory));
         }
@@ -109,6 +110,10 @@ namespace newReportClient.Tests
             F<ComboBox>(p, "mj").SelectedValue = "2";
             Assert.Equal(4, F<ComboBox>(p, "bzmj").Items.Count);
             F<ComboBox>(p, "bzywmj").SelectedValue = "2";
+            // The 密级 list opened and closed with the value unchanged keeps the dependent choice.
+            typeof(ComboBox).GetMethod("OnDropDownClosed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(F<ComboBox>(p, "mj"), new object[] { System.EventArgs.Empty });
+            Assert.Equal("2", F<ComboBox>(p, "bzywmj").SelectedValue);
             F<ComboBox>(p, "mj").SelectedValue = "FM";
             foreach (string name in new[] { "bzywmj", "fjmj", "bzmj" })
                 Assert.Equal(new[] { "FM" }, F<ComboBox>(p, name).Items.Cast<Dictionary>().Select(d => d.DicId));

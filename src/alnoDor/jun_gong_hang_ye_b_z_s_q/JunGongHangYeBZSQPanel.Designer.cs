@@ -193,7 +193,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
                 errorMesage += "类型不能为空" + "\r\n";
                 retValue = false;
             }
-            if (cybz.Text.Trim() == "")
+            if (cybz.Text.Trim() == "" || cybz.Text.Trim() == "名称")
             {
                 errorMesage += "采用标准不能为空" + "\r\n";
                 retValue = false;

@@ -682,11 +682,9 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
         /// 加载密级方法
         /// </summary>
         private void MJComboBox() {
-            // The same handler runs on both SelectedValueChanged and DropDownClosed, so one pick
-            // from the list can rebuild the dependent options twice. Every rebuild replaces the
-            // DataSource, and the dependent boxes go back to their first item.
+            // The dependent options are rebuilt only when the 密级 value changes. Every rebuild
+            // replaces the DataSource, and the dependent boxes go back to their first item.
             mj.SelectedValueChanged += SelectedChanged;
-            mj.DropDownClosed += SelectedChanged;
             sbjsscdbrs.Leave += sbjsscdbrs_LeaveChanged;
             sbjssctptgdbrs.Leave += sbjssctptgdbrs_LeaveChanged;
             zdjsscdbrs.Leave += zdjsscdbrs_LeaveChanged;
