@@ -110,9 +110,10 @@ namespace newReportClient.Tests
             F<ComboBox>(p, "mj").SelectedValue = "2";
             Assert.Equal(4, F<ComboBox>(p, "bzmj").Items.Count);
             F<ComboBox>(p, "bzywmj").SelectedValue = "2";
-            // The 密级 list opened and closed with the value unchanged keeps the dependent choice.
-            typeof(ComboBox).GetMethod("OnDropDownClosed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(F<ComboBox>(p, "mj"), new object[] { System.EventArgs.Empty });
+            // The 密级 list closed, or the same 密级 picked again, keeps the dependent choice.
+            foreach (string raise in new[] { "OnDropDownClosed", "OnSelectedValueChanged" })
+                typeof(ComboBox).GetMethod(raise, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(F<ComboBox>(p, "mj"), new object[] { System.EventArgs.Empty });
             Assert.Equal("2", F<ComboBox>(p, "bzywmj").SelectedValue);
             F<ComboBox>(p, "mj").SelectedValue = "FM";
             foreach (string name in new[] { "bzywmj", "fjmj", "bzmj" })

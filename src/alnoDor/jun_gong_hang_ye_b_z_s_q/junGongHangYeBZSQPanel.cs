@@ -289,6 +289,10 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
         /// place, and fields the form does not write keep their earlier values.
         /// </summary>
         private HYBZ_XQSB info = new HYBZ_XQSB();
+        /// <summary>
+        /// The 密级 value the dependent 密级 lists were last built for.
+        /// </summary>
+        private string builtMj;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -755,6 +759,11 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
         //文件密级选择
         //密级选择项改变后，重新加载编制依据文件密级、附件密级和标准密级的可选项
         private void SelectedChanged(object sender, EventArgs e) {
+            // Picking the 密级 that is already selected raises SelectedValueChanged too (Mono does
+            // so from the drop-down list); the dependent lists and their choices then stay.
+            if (mj.SelectedValue.ToString() == builtMj)
+                return;
+            builtMj = mj.SelectedValue.ToString();
             // Each combo box gets its own list. If they shared one list, WinForms would give them
             // one currency manager, and choosing an item in one box would move the selection in
             // the others.
