@@ -156,28 +156,35 @@ namespace newReportClient
                 s += "所在行政区划不能为空\r\n";
             }
 
-            // "长期" means the end date is open, so no date comparison is done. DateTime.Parse
-            // throws on null or badly formed text, and a null begin time also throws here. The
-            // check uses >= so equal dates count as wrong too.
-            if (apply.OrgYyzzEndTime != "长期" && apply.OrgYyzzEndTime != "")
+            // "长期" means the end date is open, so no date comparison is done. A missing begin
+            // date is reported instead of compared. DateTime.Parse throws on badly formed text.
+            // The check uses >= so equal dates count as wrong too.
+            if (apply.OrgYyzzEndTime != null && apply.OrgYyzzEndTime != "长期" && apply.OrgYyzzEndTime != "")
             {
-                if ((DateTime.Parse(apply.OrgYyzzBeginTime).CompareTo(DateTime.Parse(apply.OrgYyzzEndTime)) >= 0))
+                if (apply.OrgYyzzBeginTime == null || apply.OrgYyzzBeginTime == "")
+                {
+                    s += "营业执照开始时间不能为空\r\n";
+                }
+                else if ((DateTime.Parse(apply.OrgYyzzBeginTime).CompareTo(DateTime.Parse(apply.OrgYyzzEndTime)) >= 0))
                 {
                     s += "营业执照结束时间不能早于开始时间\r\n";
                 }
             }
-            // This is kept separate from the comparison above, so an empty end date only reports
-            // that it is missing. A null end date gets past both checks and reaches Parse, which
-            // throws.
-            if (apply.OrgYyzzEndTime == "")
+            // This is kept separate from the comparison above, so a null or empty end date only
+            // reports that it is missing.
+            if (apply.OrgYyzzEndTime == null || apply.OrgYyzzEndTime == "")
             {
                 s += "营业执照结束时间不能为空\r\n";
             }
-            // The lease dates are compared only when "是" is chosen. Both dates must then be text
-            // that can be parsed, or Parse throws.
+            // The lease dates are checked only when "是" is chosen: a missing date is reported,
+            // otherwise both dates must be text that can be parsed, or Parse throws.
             if (apply.OrgSfzl == "是")
             {
-                if ((DateTime.Parse(apply.OrgZyBeginTime).CompareTo(DateTime.Parse(apply.OrgZyEndTime)) >= 0))
+                if (apply.OrgZyBeginTime == null || apply.OrgZyBeginTime == "" || apply.OrgZyEndTime == null || apply.OrgZyEndTime == "")
+                {
+                    s += "租赁时间不能为空\r\n";
+                }
+                else if ((DateTime.Parse(apply.OrgZyBeginTime).CompareTo(DateTime.Parse(apply.OrgZyEndTime)) >= 0))
                 {
                     s += "租赁时间结束时间不能早于开始时间\r\n";
                 }
@@ -275,9 +282,8 @@ namespace newReportClient
             char[] chs = new char[3]{'0','0','0'};
             if ((info.OldHMName != null) && (info.OldHMName != ""))
                 chs[0] = '1';
-            // Both "-1" and "-2" count as unselected. A null value is neither, so it sets the flag
-            // as if an ID type had been chosen.
-            if ((info.OldZjlxValue != "-1")&&(info.OldZjlxValue != "-2"))
+            // "-1", "-2" and null count as unselected.
+            if ((info.OldZjlxValue != null)&&(info.OldZjlxValue != "-1")&&(info.OldZjlxValue != "-2"))
                 chs[1] = '1';
             if ((info.OldZjhm != null)&&(info.OldZjhm != ""))
                 chs[2] = '1';

@@ -76,6 +76,12 @@ namespace newReportClient
 			BindGridView = dgv;
 			colnames = columns;
 		}
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && graphics != null)
+				graphics.Dispose();
+			base.Dispose(disposing);
+		}
 		/// <summary>
 		/// 绑定DataGridView
 		/// </summary>
@@ -262,6 +268,9 @@ namespace newReportClient
 		/// </summary>
 		private void UninstallDgvEvents()
 		{
+			// The old grid's Graphics is released before a new one is created for the next grid.
+			if (graphics != null)
+				graphics.Dispose();
 			if (dgvList != null)
 			{
 				try

@@ -196,11 +196,10 @@ namespace newReportClient
             }
             else
             {
-                // Save2Xml rethrows instead of returning false, so this branch only runs if it is
-                // changed to report failure without throwing.
+                // Save2Xml returns false when writing fails; the partial output is removed here.
                 DeleteIfExists(Path.Combine(Program.currentFileDirectory, Program.currentFileName + ".xml"));
 
-                // Clearing the name makes later Resave calls build paths from an empty name.
+                // Clearing the name makes the next save name the file afresh.
                 Program.currentFileName = "";
                 return 0;
             }
@@ -282,9 +281,9 @@ namespace newReportClient
                 util.SaveToXml(Path.Combine(Program.currentFileDirectory, filename + ".xml"), obj, null, null);
                 return true;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                throw e;
+                return false;
             }
         }
         #endregion
@@ -311,7 +310,7 @@ namespace newReportClient
 
         protected string UploadFiles(string directory,string prefix = null)
         {
-            OpenFileDialog _OpenFileDialog = new OpenFileDialog();
+            using OpenFileDialog _OpenFileDialog = new OpenFileDialog();
             _OpenFileDialog.FilterIndex = 0;
             //是否支持同时选择多个文件
             _OpenFileDialog.Multiselect = false;
@@ -339,9 +338,11 @@ namespace newReportClient
                 catch (Exception e)
                 {
                     MessageBox.Show(e.Message);
+                    filepath = "";
                 }
             }
-            // Returns only the file name, or an empty string when the dialog is cancelled.
+            // Returns only the file name, or an empty string when the dialog is cancelled or the
+            // copy fails.
             return Path.GetFileName(filepath);
         }
 

@@ -30,11 +30,12 @@ namespace newReportClient
                 // All three folders derive from the working directory at launch, so starting the
                 // program from another folder relocates them.
                 defaultPath = Environment.CurrentDirectory;
-                // A drive root such as C:\ already ends in a backslash, so ApplyInfos is appended
-                // without a separator, giving C:\ApplyInfos. D:\app gives D:\app\ApplyInfos.
+                // A drive root such as C:\ already ends in a backslash, so ApplyInfos and zz_tools
+                // are appended without a separator, giving C:\ApplyInfos. D:\app gives
+                // D:\app\ApplyInfos.
                 if (defaultPath.EndsWith("\\"))
                 {
-                    Program.currentFilepath = defaultPath + @"\zz_tools";
+                    Program.currentFilepath = defaultPath + "zz_tools";
                     defaultPath += "ApplyInfos";
                     defaultOutPath = Environment.CurrentDirectory + "FileOutput";
                 }

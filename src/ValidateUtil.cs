@@ -14,7 +14,7 @@ namespace newReportClient
         /// <returns></returns>
         public static bool isCorrectNumber(string text)
         {
-            string pattern = @"(^[1-9]\d*$)|(^[1-9]\d*.\d{1,3}$)|(^0.\d{1,3}$)|(^0$)";
+            string pattern = @"(^[1-9]\d*$)|(^[1-9]\d*\.\d{1,3}$)|(^0\.\d{1,3}$)|(^0$)";
             Regex r = new Regex(pattern);
             return r.IsMatch(text);
         }
@@ -26,7 +26,7 @@ namespace newReportClient
         /// <returns></returns>
         public static bool isCorrectNumberWithNegative(string text)
         {
-            string pattern = @"(^-?[1-9]\d*$)|(^-?[1-9]\d*.\d{1,3}$)|(^-?0.\d{1,3}$)|(^0$)";
+            string pattern = @"(^-?[1-9]\d*$)|(^-?[1-9]\d*\.\d{1,3}$)|(^-?0\.\d{1,3}$)|(^0$)";
             Regex r = new Regex(pattern);
             return r.IsMatch(text);
         }
@@ -108,7 +108,7 @@ namespace newReportClient
         /// <returns></returns>
         public static bool isCorrectZGBL(string text)
         {
-            string pattern = @"(^[1-9]\d*$)|(^[1-9]\d*.\d{1,6}$)|(^0.\d{1,6}$)|(^0$)";
+            string pattern = @"(^[1-9]\d*$)|(^[1-9]\d*\.\d{1,6}$)|(^0\.\d{1,6}$)|(^0$)";
             Regex r = new Regex(pattern);
             return r.IsMatch(text);
         }
@@ -150,7 +150,7 @@ namespace newReportClient
         /// </summary>
         public static bool isCorrectnumber(string text)
         {
-            string pattern = @"(^[1-9]\d*$)|(^[1-9]\d*.\d{1,2}$)|(^0.\d{1,2}$)|(^0$)";
+            string pattern = @"(^[1-9]\d*$)|(^[1-9]\d*\.\d{1,2}$)|(^0\.\d{1,2}$)|(^0$)";
             Regex r = new Regex(pattern);
             return r.IsMatch(text);
         }

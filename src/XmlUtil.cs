@@ -73,8 +73,8 @@ namespace newReportClient
                     }
                     catch (Exception ex)
                     {
-                        // The user sees only the stack trace, not the exception message.
-                        MessageBox.Show(ex.StackTrace);
+                        // The user sees the exception message.
+                        MessageBox.Show(ex.Message);
                         obj = null;
                     }
                 }

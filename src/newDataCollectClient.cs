@@ -74,6 +74,7 @@ namespace newReportClient
         private Dictionary<string, Provience> ToMap(List<Provience> cities)
         {
             Dictionary<string, Provience> map = new Dictionary<string, Provience>();
+            if (cities == null) return map;
             foreach(Provience value in cities)
             {
                 map.Add(value.Key, value);
@@ -191,6 +192,7 @@ namespace newReportClient
         private Dictionary<string, City> ToMap(List<City> cities)
         {
             Dictionary<string, City> map = new Dictionary<string, City>();
+            if (cities == null) return map;
             foreach (City value in cities)
             {
                 map.Add(value.Key, value);
@@ -307,6 +309,7 @@ namespace newReportClient
         private Dictionary<string, County> ToMap(List<County> counties)
         {
             Dictionary<string, County> map = new Dictionary<string, County>();
+            if (counties == null) return map;
             foreach (County value in counties)
             {
                 map.Add(value.Key, value);

@@ -58,9 +58,10 @@ namespace newReportClient.ZiXunBeiAn
             // built, otherwise the opened file is written again through Resave.
             if (Program.currentFileName == "")
             {
-                // The name joins two applicant fields and the filing type, e.g. "A-B-代表人变更", and
-                // is kept in Program.currentFileName so later saves take the Resave branch.
-                Program.currentFileName = m.Mjmc + "-" + m.Sqdwmc + "-代表人变更";
+                // The name joins two applicant fields and the filing type, e.g. "A-B-代表人变更", less
+                // any character a file name cannot hold, and is kept in Program.currentFileName so
+                // later saves take the Resave branch.
+                Program.currentFileName = string.Join("", (m.Mjmc + "-" + m.Sqdwmc + "-代表人变更").Split(System.IO.Path.GetInvalidFileNameChars()));
                 return Save(m, System.IO.Path.Combine(Program.currentFileDirectory, Program.currentFileName + ".xml"));
             }
             else

@@ -46,11 +46,11 @@ namespace newReportClient.ZiXunBeiAn
         {
             ZhuCeDiZhiBianGengModel model = ParseFromUi();
             // An empty name means no file is open yet: a new name is built from two model values,
-            // for example "A-B-注册地址变更申请" saved as "A-B-注册地址变更申请.xml". Any other value resaves the
-            // opened file.
+            // for example "A-B-注册地址变更申请" saved as "A-B-注册地址变更申请.xml", less any character a file
+            // name cannot hold. Any other value resaves the opened file.
             if (Program.currentFileName == "")
             {
-                Program.currentFileName = model.Mjmc + "-" + model.Zcdz + "-注册地址变更申请";
+                Program.currentFileName = string.Join("", (model.Mjmc + "-" + model.Zcdz + "-注册地址变更申请").Split(Path.GetInvalidFileNameChars()));
                 return base.Save(model, System.IO.Path.Combine(Program.currentFileDirectory, Program.currentFileName + ".xml"));
             }
             else

@@ -229,9 +229,9 @@ namespace newReportClient.rentaVia
                 e.Handled = true;
                 return;
             }
-            // Once the text has four or more characters, further digits are refused, but deletion
-            // keys still pass.
-            if (!string.IsNullOrEmpty(textbox.Text) && textbox.Text.Length>3 
+            // Once the text has four or more characters outside the selection, further digits are
+            // refused, but deletion keys still pass.
+            if (!string.IsNullOrEmpty(textbox.Text) && textbox.Text.Length - textbox.SelectionLength>3 
                 && e.KeyChar!=8 && e.KeyChar != 4) {
                 e.Handled = true;
                 return;

@@ -32,6 +32,11 @@ namespace newReportClient.Tests
             Assert.Equal(new[] { path }, Directory.GetFiles(Program.currentFileDirectory));
             Assert.True(new FileInfo(path).IsReadOnly);
             Assert.Equal("2", ((ZiDian)new XmlUtil().LoadFromXml(path, typeof(ZiDian))).TypeCode);
+
+            // A write that fails keeps the file that was there.
+            Assert.Equal(0, panel.Resave(new System.Collections.Hashtable()));
+            Assert.Equal(new[] { path }, Directory.GetFiles(Program.currentFileDirectory));
+            Assert.Equal("2", ((ZiDian)new XmlUtil().LoadFromXml(path, typeof(ZiDian))).TypeCode);
         }
 
         [Fact]
@@ -41,6 +46,10 @@ namespace newReportClient.Tests
             Assert.False(ValidateUtil.isCorrectNumber("01"));
             Assert.False(ValidateUtil.isCorrectNumber("-1"));
             Assert.True(ValidateUtil.isCorrectNumberWithNegative("-1.5"));
+            Assert.False(ValidateUtil.isCorrectNumber("12a345"));
+            Assert.False(ValidateUtil.isCorrectNumberWithNegative("-1x5"));
+            Assert.False(ValidateUtil.isCorrectZGBL("0a5"));
+            Assert.False(ValidateUtil.isCorrectnumber("1,25"));
             Assert.True(ValidateUtil.isCorrentTel("010-12345678-123"));
             Assert.True(ValidateUtil.isCorrentTel("13800138000"));
             Assert.False(ValidateUtil.isCorrentGddh("13800138000"));
@@ -88,6 +97,14 @@ namespace newReportClient.Tests
             Assert.DoesNotContain("受托人姓名", msg);
             Assert.Contains("证件号码不能为空\r\n", msg);
             Assert.Equal("", v.validateClass(new object(), typeof(object)));
+
+            // Missing business licence and lease dates are reported, not parsed.
+            AgencyOrgBaseInfo org = new AgencyOrgBaseInfo { OrgYyzzEndTime = null, OrgSfzl = "是" };
+            msg = v.validateClass(org, typeof(AgencyOrgBaseInfo));
+            Assert.Contains("营业执照结束时间不能为空\r\n", msg);
+            Assert.Contains("租赁时间不能为空\r\n", msg);
+            org.OrgYyzzEndTime = "2030-01-01";
+            Assert.Contains("营业执照开始时间不能为空\r\n", v.validateClass(org, typeof(AgencyOrgBaseInfo)));
         }
 
         [Fact]

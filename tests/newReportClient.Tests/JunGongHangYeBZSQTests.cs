@@ -81,6 +81,10 @@ namespace newReportClient.Tests
             JunGongHangYeBZSQPanel opened = (JunGongHangYeBZSQPanel)main.OpenFiling(path);
             Assert.Equal(Xml((HYBZ_XQSB)new XmlUtil().LoadFromXml(path, typeof(HYBZ_XQSB))), Xml(opened.hybz_xqsb_jghybzsq));
             Assert.Equal("附件一.doc", F<DataGridView>(opened, "dg_czrinfo_qtfj").Rows[0].Cells[1].Value);
+            foreach (string name in new[] { "syhy_qj", "syhy_cb" })
+                F<CheckBox>(opened, name).Checked = false;
+            Assert.Equal("", opened.hybz_xqsb_jghybzsq.Syhy);
+            F<CheckBox>(opened, "syhy_qj").Checked = true;
             Assert.Equal("保存成功", main.SaveFiling());
             Assert.Equal(new[] { "原文.pdf", "报告.pdf", "附件一.doc", "秘密-标准A-军工行业标准申请.xml" }.OrderBy(n => n),
                 Directory.GetFiles(Program.currentFileDirectory).Select(Path.GetFileName).OrderBy(n => n));

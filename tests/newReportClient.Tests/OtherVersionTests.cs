@@ -26,6 +26,7 @@ namespace newReportClient.Tests
                 {
                     new ZhongDaShiXiangModel { value = "A", Checked = "1", Descripe = "增资" },
                     new ZhongDaShiXiangModel { value = "B", Checked = "0", Descripe = "不显示" },
+                    new ZhongDaShiXiangModel { value = "Z", Checked = "1", Descripe = "无此事项" },
                 }
             });
             List<ZhongDaShiXiangModel> back = group.ParseFromUi().ZdsxGroup;

@@ -182,7 +182,7 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
 
         private bool Import()
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog();
+            using OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.InitialDirectory = Program.defaultPath;
             openFileDialog.Filter = "申请文件(*.xml)|*.xml|申请文件(*.zip)|*.zip";
             openFileDialog.Multiselect = false;

@@ -341,7 +341,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             HYBZ_XQSB model = hybz_xqsb_jghybzsq;
             // As in the other panels: the first save names the file, later saves write it again.
             if (Program.currentFileName == "") {
-                Program.currentFileName = mj.Text + "-" + model.Jgbzmc + "-军工行业标准申请";
+                Program.currentFileName = string.Join("", (mj.Text + "-" + model.Jgbzmc + "-军工行业标准申请").Split(System.IO.Path.GetInvalidFileNameChars()));
                 return Save(model, System.IO.Path.Combine(Program.currentFileDirectory, Program.currentFileName + ".xml"));
             } else {
                 return Resave(model);
@@ -483,8 +483,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             info.Zdpfqfhyj = zdpfqfhyj.Text;
 
             // Builds a comma-separated list in a fixed order, then drops the trailing comma. For
-            // example, EJ and HB checked gives "EJ,HB". When nothing is checked, Syhy is not
-            // assigned and keeps its value from earlier use of info.
+            // example, EJ and HB checked gives "EJ,HB". When nothing is checked, Syhy is "".
             string syhyStr = "";                              //适用行业
             if (syhy_ej.Checked) syhyStr += "EJ,";
             if (syhy_qj.Checked) syhyStr += "QJ,";
@@ -494,6 +493,8 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             if (syhy_hj.Checked) syhyStr += "HJ,";
             if (syhyStr.Length > 0) {
                 info.Syhy = syhyStr.Substring(0, syhyStr.Length - 1);
+            } else {
+                info.Syhy = "";
             }
 
             // Each pair or group is written only when one of its buttons is checked. If none is

@@ -24,9 +24,9 @@ namespace newReportClient.rentaVia.jun_gong_shi_xiang
             {
                 ZhongDaShiXiangPanel p = new ZhongDaShiXiangPanel();
                 // Looking up by the model's value replaces the fresh panel, so only panels already
-                // added under a matching TypeCode receive the data.
-                zdsxMap.TryGetValue(z.value,out p);
-                p.InitializeTextBoxes(z);
+                // added under a matching TypeCode receive the data; other models are skipped.
+                if (zdsxMap.TryGetValue(z.value,out p))
+                    p.InitializeTextBoxes(z);
             }
         }
         private void AddShiXiangPanel(ZiDian item)

@@ -56,12 +56,14 @@ namespace DataGridViewEx.DataGridViewExs.ColumnEx
 
         /// <summary>
         /// base.Clone creates an instance of the runtime type, so the cast holds for this class and
-        /// for subclasses. The label is copied so a cloned column shows the same text.
+        /// for subclasses. The label and the button size are copied so a cloned column shows the
+        /// same buttons.
         /// </summary>
         public override object Clone()
         {
             DataGridViewButtonColumnEx T_DGVBC = (DataGridViewButtonColumnEx)base.Clone();
             T_DGVBC.ButtonText = ButtonText;
+            T_DGVBC.ButtonSize = ButtonSize;
             return T_DGVBC;
         }
         /// <summary>
