@@ -16,7 +16,7 @@ namespace newReportClient
     public class MyDataPanel : UserControl
     {
         protected userInfo.GTXM_USER_INFO user;
-        protected anuserInfo.AN_GTXM_USER_INFO user123;
+        protected anuserInfo.AN_GTXM_USER_INFO anUser;
         public MyDataPanel()
         {
 
@@ -93,10 +93,10 @@ namespace newReportClient
             return false;
         }
 
-        public virtual void InitializeTextBoxes123(object o)
+        public virtual void InitializeAnUserTextBoxes(object o)
         {
 
-            user123 = (anuserInfo.AN_GTXM_USER_INFO)new XmlUtil().LoadFromXml(AppDomain.CurrentDomain.BaseDirectory + "\\anuserInfo.xml", typeof(anuserInfo.AN_GTXM_USER_INFO));
+            anUser = (anuserInfo.AN_GTXM_USER_INFO)new XmlUtil().LoadFromXml(AppDomain.CurrentDomain.BaseDirectory + "\\anuserInfo.xml", typeof(anuserInfo.AN_GTXM_USER_INFO));
 
         }
 
@@ -173,9 +173,8 @@ namespace newReportClient
 
         public virtual bool FinalyValidate(out string errMsg)
         {
-            bool b = true;
             errMsg = "";
-            return b;
+            return true;
         }
         //return 1 : success 
         //	     0 : save to xml failed
@@ -310,17 +309,17 @@ namespace newReportClient
 
         protected string UploadFiles(string directory,string prefix = null)
         {
-            using OpenFileDialog _OpenFileDialog = new OpenFileDialog();
-            _OpenFileDialog.FilterIndex = 0;
+            using OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.FilterIndex = 0;
             //是否支持同时选择多个文件
-            _OpenFileDialog.Multiselect = false;
+            openFileDialog.Multiselect = false;
             //检查这个路径是否存在
-            _OpenFileDialog.CheckPathExists = true;
+            openFileDialog.CheckPathExists = true;
 
             string filepath = "";
-            if (_OpenFileDialog.ShowDialog() == DialogResult.OK)
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                FileInfo file = new FileInfo(_OpenFileDialog.FileName);
+                FileInfo file = new FileInfo(openFileDialog.FileName);
                 try
                 {
                     // Copies into the given directory under the picked file's own name; the prefix

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using System.Diagnostics;
-using System.Reflection;
 
 namespace newReportClient
 {
@@ -25,8 +23,6 @@ namespace newReportClient
         [STAThread]
         static void Main()
         {
-                string appName0 = Process.GetCurrentProcess().ProcessName;
-                string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
                 // All three folders derive from the working directory at launch, so starting the
                 // program from another folder relocates them.
                 defaultPath = Environment.CurrentDirectory;
