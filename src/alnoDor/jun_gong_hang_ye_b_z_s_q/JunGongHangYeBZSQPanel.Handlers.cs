@@ -105,28 +105,6 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
         }
 
         /// <summary>
-        /// 读取字典配置文件
-        /// </summary>
-        /// <returns></returns>
-        public PM_XMJBXX fileParsing()
-        {
-            XmlUtil util = new XmlUtil();
-            string path = "";
-            if (System.Environment.CurrentDirectory
-                == System.AppDomain.CurrentDomain.BaseDirectory)
-            {
-                path = System.AppDomain.CurrentDomain.BaseDirectory;
-            }
-            else
-                path = System.AppDomain.CurrentDomain.BaseDirectory;
-
-            object cs = util.LoadFromXml(path + "\\zz_tools\\zi_dian.xml", typeof(PM_XMJBXX));
-            PM_XMJBXX pM_XMJBXX = (PM_XMJBXX)cs;
-
-            return pM_XMJBXX;
-        }
-
-        /// <summary>
         /// 终验
         /// </summary>
         /// <returns></returns>
@@ -340,25 +318,6 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
                 return retValue;
         }
 
-        private PM_XMJBXX publicJieXi()
-        {
-            XmlUtil util = new XmlUtil();
-            string path = "";
-            if (System.Environment.CurrentDirectory == System.AppDomain.CurrentDomain.BaseDirectory)
-            {
-                path = System.AppDomain.CurrentDomain.BaseDirectory;
-            }
-            else
-                path = System.AppDomain.CurrentDomain.BaseDirectory;
-
-            object cs = util.LoadFromXml(path + "\\zz_tools\\zi_dian.xml", typeof(PM_XMJBXX));
-            PM_XMJBXX pM_XMJBXX = (PM_XMJBXX)cs;
-
-            return pM_XMJBXX;
-        }
-
-
-       
         /// <summary>
         /// 选择变更事件
         /// </summary>
@@ -477,8 +436,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
         /// <param name="e"></param>
         private void btn_ky_add_ys_Click(object sender, EventArgs e)
         {
-            string mj = this.mj.Text;
-            AddYsForm addForm = new AddYsForm(mj);
+            AddYsForm addForm = new AddYsForm(this.mj.Text);
             double xuhao = 0;
             //没有行时，序号等于1
             if (this.dg_czrinfo_qtfj.RowCount == 0)
@@ -500,7 +458,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
                 //转换密级文字
                 string mj_text = "";
                 //通过类型读取文件
-                PM_XMJBXX jieXi = publicJieXi();
+                PM_XMJBXX jieXi = fileParsing();
                 for (int j = 0; j < jieXi.M_J.Length; j++)
                 {
                     Dictionary dic = new Dictionary("", jieXi.M_J[j].TypeCode.ToString(), jieXi.M_J[j].TypeName.ToString());
@@ -535,9 +493,8 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
                 return;
             }
             //保密密级 联动
-            string mj = this.mj.Text;
             DataGridViewRow row = this.dg_czrinfo_qtfj.SelectedRows[0];
-            AddYsForm addForm = new AddYsForm(mj);
+            AddYsForm addForm = new AddYsForm(this.mj.Text);
             addForm.QiTaFuJianInfo = (QiTaFuJian)row.Tag;
             if (addForm.ShowDialog() == DialogResult.OK)
             {
@@ -546,7 +503,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
                 row.Cells[1].Value = addForm.QiTaFuJianInfo.FuJian;
                //密级的文字转换
                 string mj_text = "";
-                PM_XMJBXX jieXi = publicJieXi();
+                PM_XMJBXX jieXi = fileParsing();
                 for (int i = 0; i < jieXi.M_J.Length; i++)
                 {
                     Dictionary dic = new Dictionary("", jieXi.M_J[i].TypeCode.ToString(), jieXi.M_J[i].TypeName.ToString());
@@ -574,9 +531,8 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
             {
                 //这一行是选中的行
                 DataGridViewRow row = this.dg_czrinfo_qtfj.SelectedRows[0];
-                string archive_path = "";
                 //附件列中的文件路径
-                archive_path = row.Cells[1].Value.ToString();
+                string archive_path = row.Cells[1].Value.ToString();
                 try
                 {
                     if (System.IO.File.Exists(Path.Combine(Program.currentFileDirectory, archive_path.Trim())))
@@ -596,7 +552,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
             this.dg_czrinfo_qtfj.Rows.Remove(this.dg_czrinfo_qtfj.SelectedRows[0]);
             for (int i = 0; i < this.dg_czrinfo_qtfj.RowCount; i++)
             {
-                this.dg_czrinfo_qtfj.Rows[i].Cells[0].Value = i + 1; ;
+                this.dg_czrinfo_qtfj.Rows[i].Cells[0].Value = i + 1;
                 ((QiTaFuJian)this.dg_czrinfo_qtfj.Rows[i].Tag).XuHao = (i + 1).ToString();
             }
             MessageBox.Show("删除成功");
@@ -646,31 +602,20 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
             if (dlg.ShowDialog() == DialogResult.OK)
             { 
                    
-                bool flag = true;
-
-                string ext = System.IO.Path.GetExtension(dlg.FileName);
-                ext = ext.ToLower();
-
                 FileInfo fileInfo = new FileInfo(dlg.FileName);
 
-                if (flag)
+                try
                 {
-                    try
-                    {
-                    
-                        string archive_path = Path.Combine(Program.currentFileDirectory, Path.GetFileName(dlg.FileName));
-                      
-                        System.IO.File.Copy(dlg.FileName, archive_path);
-                        this.fjscmc.Text = Path.GetFileName(dlg.FileName);
-                        //计算文件大小
-                        totalFileSize += fileInfo.Length;
-                        this.wsFilename = System.IO.Path.GetFileNameWithoutExtension(dlg.FileName);
-
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.Message);
-                    }
+                    string archive_path = Path.Combine(Program.currentFileDirectory, Path.GetFileName(dlg.FileName));
+                    System.IO.File.Copy(dlg.FileName, archive_path);
+                    this.fjscmc.Text = Path.GetFileName(dlg.FileName);
+                    //计算文件大小
+                    totalFileSize += fileInfo.Length;
+                    this.wsFilename = System.IO.Path.GetFileNameWithoutExtension(dlg.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -702,31 +647,20 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
             if (dlg.ShowDialog() == DialogResult.OK)
             {
 
-                bool flag = true;
-
-                string ext = System.IO.Path.GetExtension(dlg.FileName);
-                ext = ext.ToLower();
-
                 FileInfo fileInfo = new FileInfo(dlg.FileName);
 
-                if (flag)
+                try
                 {
-                    try
-                    {
-
-                        string archive_path = Path.Combine(Program.currentFileDirectory, Path.GetFileName(dlg.FileName));
-
-                        System.IO.File.Copy(dlg.FileName, archive_path);
-                        this.bzywfjscmc.Text = Path.GetFileName(dlg.FileName);
-                        //计算文件大小
-                        totalFileSize += fileInfo.Length;
-                        this.wsFilename = System.IO.Path.GetFileNameWithoutExtension(dlg.FileName);
-
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.Message);
-                    }
+                    string archive_path = Path.Combine(Program.currentFileDirectory, Path.GetFileName(dlg.FileName));
+                    System.IO.File.Copy(dlg.FileName, archive_path);
+                    this.bzywfjscmc.Text = Path.GetFileName(dlg.FileName);
+                    //计算文件大小
+                    totalFileSize += fileInfo.Length;
+                    this.wsFilename = System.IO.Path.GetFileNameWithoutExtension(dlg.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -737,7 +671,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
         /// <param name="e"></param>
         private void xdbzbh_Enter(object sender, EventArgs e)
         {
-            if ("编号".Equals(this.xdbzbh.Text.ToString()))
+            if ("编号".Equals(this.xdbzbh.Text))
                 this.xdbzbh.Text = "";
         }
 
@@ -749,7 +683,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
 
         private void cybzbh_Enter(object sender, EventArgs e)
         {
-            if ("编号".Equals(this.cybzbh.Text.ToString()))
+            if ("编号".Equals(this.cybzbh.Text))
                 this.cybzbh.Text = "";
         }
 
@@ -760,7 +694,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
         }
         private void cybz_Enter(object sender, EventArgs e)
         {
-            if ("名称".Equals(this.cybz.Text.ToString()))
+            if ("名称".Equals(this.cybz.Text))
                 this.cybz.Text = "";
         }
 
@@ -771,7 +705,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
         }
         private void xdbz_Enter(object sender, EventArgs e)
         {
-            if ("名称".Equals(this.xdbz.Text.ToString()))
+            if ("名称".Equals(this.xdbz.Text))
                 this.xdbz.Text = "";
         }
         private void xdbz_Leave(object sender, EventArgs e)
@@ -786,7 +720,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q
         /// <param name="e"></param>
         private void bdw_mc_Leave(object sender, EventArgs e)
         {
-            this.zbdw.Text = bdw_mc.Text.ToString();
+            this.zbdw.Text = bdw_mc.Text;
         }
 
         protected override void Dispose(bool disposing)

@@ -282,7 +282,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
         private DataGridViewTextBoxColumn Column1;
         #endregion
 
-        private string ave;
+        private string wsFilenameField;
         private long totalFileSize = 0L;
         /// <summary>
         /// One record instance lives for the whole life of the panel. Reading the panel fills it in
@@ -310,10 +310,10 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
 
         public string wsFilename {
             get {
-                return ave;
+                return wsFilenameField;
             }
             set {
-                ave = value;
+                wsFilenameField = value;
             }
         }
 
@@ -668,7 +668,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
                     // The classification table is loaded again for every attachment. When no entry
                     // matches the attachment's code, the level column stays empty. If several
                     // entries match, the last one wins.
-                    PM_XMJBXX dic = publicJieXi();
+                    PM_XMJBXX dic = fileParsing();
                     for (int j = 0; j < dic.M_J.Length; j++) {
                         Dictionary qtfj_Mj = new Dictionary("", dic.M_J[j].TypeCode.ToString(), dic.M_J[j].TypeName.ToString());
                         qtfj_Mj.DicId = dic.M_J[j].TypeCode.ToString();
@@ -703,11 +703,9 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             // An empty box is allowed and left as it is.
             if ("".Equals(sbjsscdbrs.Text))
                 return;
-            int n = 0;
             // int.TryParse accepts a sign and surrounding whitespace, so "-3" or " 5 " pass. Text
             // that does not parse, or is too large for an int, is cleared after the message.
-            bool bl = int.TryParse(sbjsscdbrs.Text, out n);
-            if (!bl) {
+            if (!int.TryParse(sbjsscdbrs.Text, out _)) {
                 MessageBox.Show("只能填写数字");
                 sbjsscdbrs.Text = "";
             }
@@ -720,9 +718,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             // cleared after the message.
             if ("".Equals(sbjssctptgdbrs.Text))
                 return;
-            int n = 0;
-            bool bl = int.TryParse(sbjssctptgdbrs.Text, out n);
-            if (!bl) {
+            if (!int.TryParse(sbjssctptgdbrs.Text, out _)) {
                 MessageBox.Show("只能填写数字");
                 sbjssctptgdbrs.Text = "";
             }
@@ -735,9 +731,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             // cleared after the message.
             if ("".Equals(zdjsscdbrs.Text))
                 return;
-            int n = 0;
-            bool bl = int.TryParse(zdjsscdbrs.Text, out n);
-            if (!bl) {
+            if (!int.TryParse(zdjsscdbrs.Text, out _)) {
                 MessageBox.Show("只能填写数字");
                 zdjsscdbrs.Text = "";
             }
@@ -750,9 +744,7 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             // cleared after the message.
             if ("".Equals(zdjssctptgdbrs.Text))
                 return;
-            int n = 0;
-            bool bl = int.TryParse(zdjssctptgdbrs.Text, out n);
-            if (!bl) {
+            if (!int.TryParse(zdjssctptgdbrs.Text, out _)) {
                 MessageBox.Show("只能填写数字");
                 zdjssctptgdbrs.Text = "";
             }
@@ -771,10 +763,8 @@ namespace newReportClient.alnoDor.jun_gong_hang_ye_b_z_s_q {
             ArrayList fileMJ1 = new ArrayList();
             ArrayList fileMJ2 = new ArrayList();
             ArrayList fileMJ3 = new ArrayList();
-            int index = 0;
             // A selected value that is not an integer (非密) gives the first entry alone.
-            bool bl = Int32.TryParse(mj.SelectedValue.ToString(), out index);
-            if (!bl) index = -1;
+            if (!Int32.TryParse(mj.SelectedValue.ToString(), out int index)) index = -1;
             PM_XMJBXX dic = fileParsing();
             // Builds the first index + 2 classification entries, so dic.M_J must hold at least
             // that many. For example, a selected value of "1" gives entries 0, 1 and 2 to all
