@@ -124,9 +124,9 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
 
         private XiTongXinXiPanel xtxxPanel;
 
-		public XiTongXinXiForm(string parent = null)
+		public XiTongXinXiForm(string nextXh = null)
 		{
-            this.xtxxPanel = new XiTongXinXiPanel(parent);
+            this.xtxxPanel = new XiTongXinXiPanel(nextXh);
 			this.InitializeComponent();
 			// This runs after InitializeComponent, which gives the host panel a height of 40. The
 			// host then takes the info panel's size so the auto-sizing table grows to fit it.

@@ -21,7 +21,7 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
 		private System.Windows.Forms.DataGridViewTextBoxColumn Xtlb;
 		private System.Windows.Forms.DataGridViewTextBoxColumn Aqbhdj;
 		
-		public string parent;
+		public string nextXh;
 		
 		#region 释放资源
 		private IContainer components = null;
@@ -279,7 +279,7 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
 		private void onClickAddXtxxBtn(object sender, EventArgs e)
 		{
 			int xh = XtxxDataGridView.RowCount + 1;
-			XiTongXinXiForm form = new XiTongXinXiForm(parent);
+			XiTongXinXiForm form = new XiTongXinXiForm(nextXh);
 			string xtlbText = "";
 			string aqbhdjText = "";
 			if (form.ShowDialog() == DialogResult.OK) {
@@ -303,7 +303,7 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
 			string xtlbText = "";
 			string aqbhdjText = "";
 			DataGridViewRow row = XtxxDataGridView.SelectedRows[0];
-			XiTongXinXiForm form = new XiTongXinXiForm(parent);
+			XiTongXinXiForm form = new XiTongXinXiForm(nextXh);
 			// The dialog gets the row's own model object, and the row cells are refreshed from
 			// form.model after OK.
 			form.model = (XiTongXinXiModel)row.Tag;

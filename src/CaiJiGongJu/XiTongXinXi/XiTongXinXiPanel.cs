@@ -20,12 +20,12 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
         /// <summary>
         /// 下一个序号，新建的系统以它为序号
         /// </summary>
-        private string parent;
+        private string nextXh;
         private XiTongXinXiModel model;
 
-        public XiTongXinXiPanel(string parent)
+        public XiTongXinXiPanel(string nextXh)
         {
-            this.parent = parent;
+            this.nextXh = nextXh;
             InitializeComponent();
             PM_XMJBXX dic = fileParsing();
             SetComboBox(Xtlb, dic.Xtlb);
@@ -70,7 +70,7 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
             if (model == null)
             {
                 model = new XiTongXinXiModel();
-                model.Xh = parent;
+                model.Xh = nextXh;
             }
             model.Xtbh = GetText(Xtbh);
             model.Xtmc = GetText(Xtmc);

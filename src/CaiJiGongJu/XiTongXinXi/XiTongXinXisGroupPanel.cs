@@ -12,7 +12,7 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
         /// Holds the next serial number as text, set when a row is added, and passed on to the add
         /// and edit forms.
         /// </summary>
-        public string parent = "";
+        public string nextXh = "";
         public XiTongXinXisGroupPanel()
         {
             InitializeComponent();
@@ -24,13 +24,13 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
         /// </summary>
         public XiTongXinXiGroup ParseFromUi()
         {
-            XiTongXinXiGroup Model = new XiTongXinXiGroup();
-            Model.xtxxGroup = new List<XiTongXinXiModel>();
+            XiTongXinXiGroup group = new XiTongXinXiGroup();
+            group.xtxxGroup = new List<XiTongXinXiModel>();
             foreach (DataGridViewRow row in XtxxDataGridView.Rows)
             {
-                Model.xtxxGroup.Add((XiTongXinXiModel)row.Tag);
+                group.xtxxGroup.Add((XiTongXinXiModel)row.Tag);
             }
-            return Model;
+            return group;
         }
         //从保存的XML文件中更新ui
         public override void InitializeTextBoxes(object o)
@@ -38,52 +38,52 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
             // Adds rows without clearing the existing ones, so it is meant for a grid that starts
             // empty.
             if (o == null || !(o is XiTongXinXiGroup)) return;
-            XiTongXinXiGroup Model = (XiTongXinXiGroup)o;
+            XiTongXinXiGroup group = (XiTongXinXiGroup)o;
 
-            string Xtlb = "";
-            string Aqbhdj = "";
+            string xtlbText = "";
+            string aqbhdjText = "";
             // Fills the code-to-label maps that TryGetValue reads below.
             XiTongXinXiPanel.MapKeyValues();
-            foreach (XiTongXinXiModel m in Model.xtxxGroup)
+            foreach (XiTongXinXiModel model in group.xtxxGroup)
             {
                 // An unknown code leaves the display text as null, and the cell shows empty.
-                XiTongXinXiPanel.XtlbMap.TryGetValue(m.Xtlb, out Xtlb);
-                XiTongXinXiPanel.AqbhdjMap.TryGetValue(m.AqbhDj, out Aqbhdj);
-                XtxxDataGridView.Rows.Add(new object[] { m.Xh, m.Xtbh, m.Xtmc, Xtlb, Aqbhdj });
-                XtxxDataGridView.Rows[XtxxDataGridView.RowCount - 1].Tag = m;
+                XiTongXinXiPanel.XtlbMap.TryGetValue(model.Xtlb, out xtlbText);
+                XiTongXinXiPanel.AqbhdjMap.TryGetValue(model.AqbhDj, out aqbhdjText);
+                XtxxDataGridView.Rows.Add(new object[] { model.Xh, model.Xtbh, model.Xtmc, xtlbText, aqbhdjText });
+                XtxxDataGridView.Rows[XtxxDataGridView.RowCount - 1].Tag = model;
             }
         }
         //保存xml文件
         public override int Save()
         {
-            XiTongXinXiGroup gp = ParseFromUi();
+            XiTongXinXiGroup group = ParseFromUi();
             // The first save names the file and writes it under the current directory; later saves
             // go through Resave.
             if (Program.currentFileName == "")
             {
                 Program.currentFileName = "系统信息列表";
-                return Save(gp, Path.Combine(Program.currentFileDirectory, Program.currentFileName + ".xml"));
+                return Save(group, Path.Combine(Program.currentFileDirectory, Program.currentFileName + ".xml"));
             }
-            else return Resave(gp);
+            else return Resave(group);
         }
         //添加增加 删除 编辑方法
         private void onClickAddXtxxBtn(object sender, EventArgs e)
         {
             // The serial number is count + 1, so rows are numbered from 1, and the new row's index
-            // is a - 1.
-            int a = XtxxDataGridView.RowCount+1;
-            parent = a.ToString();
-            XiTongXinXiForm form = new XiTongXinXiForm(parent);
-            string Xtlb = "";
-            string Aqbhdj = "";
+            // is xh - 1.
+            int xh = XtxxDataGridView.RowCount+1;
+            nextXh = xh.ToString();
+            XiTongXinXiForm form = new XiTongXinXiForm(nextXh);
+            string xtlbText = "";
+            string aqbhdjText = "";
             if (form.ShowDialog() == DialogResult.OK)
             {
-                XiTongXinXiModel Model = form.model;
-                Model.Xh = a.ToString();
-                XiTongXinXiPanel.XtlbMap.TryGetValue(Model.Xtlb, out Xtlb);
-                XiTongXinXiPanel.AqbhdjMap.TryGetValue(Model.AqbhDj, out Aqbhdj);
-                XtxxDataGridView.Rows.Add(new object[] { Model.Xh, Model.Xtbh, Model.Xtmc, Xtlb, Aqbhdj });
-                XtxxDataGridView.Rows[a-1].Tag = Model;
+                XiTongXinXiModel model = form.model;
+                model.Xh = xh.ToString();
+                XiTongXinXiPanel.XtlbMap.TryGetValue(model.Xtlb, out xtlbText);
+                XiTongXinXiPanel.AqbhdjMap.TryGetValue(model.AqbhDj, out aqbhdjText);
+                XtxxDataGridView.Rows.Add(new object[] { model.Xh, model.Xtbh, model.Xtmc, xtlbText, aqbhdjText });
+                XtxxDataGridView.Rows[xh-1].Tag = model;
             }
         }
         private void onClickedModifyXtxxBtn(Object o, EventArgs e)
@@ -93,25 +93,25 @@ namespace newReportClient.CaiJiGongJu.XiTongXinXi
                 MessageBox.Show("请选择要编辑的系统信息");
                 return;
             }
-            string Xtlb = "";
-            string Aqbhdj = "";
+            string xtlbText = "";
+            string aqbhdjText = "";
             DataGridViewRow dgvRow = XtxxDataGridView.SelectedRows[0];
-            XiTongXinXiForm form = new XiTongXinXiForm(parent);
+            XiTongXinXiForm form = new XiTongXinXiForm(nextXh);
             // The form is given the row's own model object, so changes to it reach the saved data
             // even though only the cells are rewritten here.
             form.model = (XiTongXinXiModel)dgvRow.Tag;
 
             if (form.ShowDialog() == DialogResult.OK)
             {
-                XiTongXinXiModel Model = form.model;
-                XiTongXinXiPanel.XtlbMap.TryGetValue(Model.Xtlb, out Xtlb);
-                XiTongXinXiPanel.AqbhdjMap.TryGetValue(Model.AqbhDj, out Aqbhdj);
+                XiTongXinXiModel model = form.model;
+                XiTongXinXiPanel.XtlbMap.TryGetValue(model.Xtlb, out xtlbText);
+                XiTongXinXiPanel.AqbhdjMap.TryGetValue(model.AqbhDj, out aqbhdjText);
                 
-                dgvRow.Cells[0].Value = Model.Xh;
-                dgvRow.Cells[1].Value = Model.Xtbh;
-                dgvRow.Cells[2].Value = Model.Xtmc;
-                dgvRow.Cells[3].Value = Xtlb;
-                dgvRow.Cells[4].Value = Aqbhdj;
+                dgvRow.Cells[0].Value = model.Xh;
+                dgvRow.Cells[1].Value = model.Xtbh;
+                dgvRow.Cells[2].Value = model.Xtmc;
+                dgvRow.Cells[3].Value = xtlbText;
+                dgvRow.Cells[4].Value = aqbhdjText;
             }
         }
         private void onClickedeleteXtxxBtn(Object o, EventArgs e)
