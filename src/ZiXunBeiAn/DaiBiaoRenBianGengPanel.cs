@@ -15,32 +15,32 @@ namespace newReportClient.ZiXunBeiAn
             this.SetFuJianPanel(sqclPanel);
         }
 
-        public DaiBiaoRenBianGengModel ParseFromUi()
+        public new DaiBiaoRenBianGengModel ParseFromUi()
         {
             DaiBiaoRenBianGengModel m = new DaiBiaoRenBianGengModel();
             // The cast relies on the constructor having set sqclPanel to a
             // DaiBiaoRenBianGengFuJianPanel; any other panel type throws InvalidCastException
             // here.
-            DaiBiaoRenBianGengModel parentM = ((DaiBiaoRenBianGengFuJianPanel)sqclPanel).ParseFromUi();
+            DaiBiaoRenBianGengModel fuJianModel = ((DaiBiaoRenBianGengFuJianPanel)sqclPanel).ParseFromUi();
 
             // Shared applicant fields are copied first, then the attachment names and Mj values
             // below are set on top.
             m.copyFromParent(base.ParseFromUi());
             
             //子类数据
-            m.BgsqMc = parentM.BgsqMc;
-            m.YyzzMc = parentM.YyzzMc;
-            m.RmtzMc = parentM.RmtzMc;
-            m.SfzMc = parentM.SfzMc;
-            m.HyzmMc = parentM.HyzmMc;
-            m.HgzsMc = parentM.HgzsMc;
+            m.BgsqMc = fuJianModel.BgsqMc;
+            m.YyzzMc = fuJianModel.YyzzMc;
+            m.RmtzMc = fuJianModel.RmtzMc;
+            m.SfzMc = fuJianModel.SfzMc;
+            m.HyzmMc = fuJianModel.HyzmMc;
+            m.HgzsMc = fuJianModel.HgzsMc;
             
-            m.BgsqMj = parentM.BgsqMj;
-            m.YyzzMj = parentM.YyzzMj;
-            m.RmtzMj = parentM.RmtzMj;
-            m.SfzMj = parentM.SfzMj;
-            m.HyzmMj = parentM.HyzmMj;
-            m.HgzsMj = parentM.HgzsMj;
+            m.BgsqMj = fuJianModel.BgsqMj;
+            m.YyzzMj = fuJianModel.YyzzMj;
+            m.RmtzMj = fuJianModel.RmtzMj;
+            m.SfzMj = fuJianModel.SfzMj;
+            m.HyzmMj = fuJianModel.HyzmMj;
+            m.HgzsMj = fuJianModel.HgzsMj;
             return m;
         }
         

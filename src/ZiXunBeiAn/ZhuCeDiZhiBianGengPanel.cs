@@ -14,25 +14,25 @@ namespace newReportClient.ZiXunBeiAn
             SetFuJianPanel(sqclPanel);
         }
 
-        public ZhuCeDiZhiBianGengModel ParseFromUi()
+        public new ZhuCeDiZhiBianGengModel ParseFromUi()
         {
             ZhuCeDiZhiBianGengModel model = new ZhuCeDiZhiBianGengModel();
             // The attachment names and levels come from the attachment panel; the base filing
             // fields come from the parent panel's parse.
-            ZhuCeDiZhiBianGengModel localModel = ((ZhuCeDiZhiBianGengFuJianPanel)sqclPanel).ParseFromUi();
+            ZhuCeDiZhiBianGengModel fuJianModel = ((ZhuCeDiZhiBianGengFuJianPanel)sqclPanel).ParseFromUi();
             // The base fields are copied first and the ten attachment values after them, so these
             // assignments are what the model ends up holding for those fields.
             model.copyFromParent(base.ParseFromUi());
-            model.BgsqMc = localModel.BgsqMc;
-            model.YyzzMc = localModel.YyzzMc;
-            model.DmzsMc = localModel.DmzsMc;
-            model.QksmMc = localModel.QksmMc;
-            model.HgzsMc = localModel.HgzsMc;
-            model.BgsqMj = localModel.BgsqMj;
-            model.YyzzMj = localModel.YyzzMj;
-            model.DmzsMj = localModel.DmzsMj;
-            model.QksmMj = localModel.QksmMj;
-            model.HgzsMj = localModel.HgzsMj;
+            model.BgsqMc = fuJianModel.BgsqMc;
+            model.YyzzMc = fuJianModel.YyzzMc;
+            model.DmzsMc = fuJianModel.DmzsMc;
+            model.QksmMc = fuJianModel.QksmMc;
+            model.HgzsMc = fuJianModel.HgzsMc;
+            model.BgsqMj = fuJianModel.BgsqMj;
+            model.YyzzMj = fuJianModel.YyzzMj;
+            model.DmzsMj = fuJianModel.DmzsMj;
+            model.QksmMj = fuJianModel.QksmMj;
+            model.HgzsMj = fuJianModel.HgzsMj;
             return model;
         }
 
