@@ -39,9 +39,9 @@ namespace newReportClient
                 // before this are indexed, but later direct changes to the list are not.
                 daleiMap = ToMap(daleis);
             }
-            // TryGetValue overwrites this with null when the key is absent, so callers get null,
-            // never an empty Dalei.
-            Dalei result = new Dalei();
+            // TryGetValue gives null when the key is absent, so callers get null, never an empty
+            // Dalei.
+            Dalei result;
             daleiMap.TryGetValue(key, out result);
             return result;
         }
@@ -122,8 +122,8 @@ namespace newReportClient
             {
                 xiaoleiMap = ToMap(xiaoleis);
             }
-            // Null when the key is missing; the new Xiaolei is discarded.
-            Xiaolei result = new Xiaolei();
+            // Null when the key is missing.
+            Xiaolei result;
             xiaoleiMap.TryGetValue(key, out result);
             return result;
         }
@@ -197,8 +197,8 @@ namespace newReportClient
             {
                 xifenMap = ToMap(xifens);
             }
-            // Null when the key is missing; the new Xifen is discarded.
-            Xifen result = new Xifen();
+            // Null when the key is missing.
+            Xifen result;
             xifenMap.TryGetValue(key, out result);
             return result;
         }

@@ -26,7 +26,7 @@ namespace newReportClient
                 this.proviences = value;
             }
         }
-        private Dictionary<string, Provience> peovienceMap;
+        private Dictionary<string, Provience> provienceMap;
 
         public void Add(Provience provience)
         {
@@ -34,37 +34,37 @@ namespace newReportClient
             // is private, so XmlSerializer never fills it; after loading, it is built from the
             // list here. If both are unset, the list becomes empty and the lookup is built empty
             // from it.
-            proviences = proviences == null ? ToList(peovienceMap) : proviences;
-            peovienceMap = peovienceMap == null ? ToMap(proviences) : peovienceMap;
+            proviences = proviences == null ? ToList(provienceMap) : proviences;
+            provienceMap = provienceMap == null ? ToMap(proviences) : provienceMap;
             proviences.Add(provience);
             // Dictionary.Add throws on a null or already present key, so keys must be unique and
             // non-null.
-            peovienceMap.Add(provience.Key, provience);
+            provienceMap.Add(provience.Key, provience);
         }
 
         public void Add(string key, Provience provience)
         {
-            proviences = proviences == null ? ToList(peovienceMap) : proviences;
-            peovienceMap = peovienceMap == null ? ToMap(proviences) : peovienceMap;
+            proviences = proviences == null ? ToList(provienceMap) : proviences;
+            provienceMap = provienceMap == null ? ToMap(proviences) : provienceMap;
             // Overwrites the item's own Key, so the XML key attribute matches the lookup key.
             provience.Key = key;
             proviences.Add(provience);
-            peovienceMap.Add(key, provience);
+            provienceMap.Add(key, provience);
         }
 
         /// <summary>
         /// Returns null when the key is not present, because TryGetValue sets the out value to
-        /// default and replaces the instance created above.
+        /// default.
         /// </summary>
         public Provience GetProvience(string key)
         {
             // Builds the lookup from the deserialized list on first access.
-            if (peovienceMap == null)
+            if (provienceMap == null)
             {
-                peovienceMap = ToMap(proviences);
+                provienceMap = ToMap(proviences);
             }
-            Provience provience = new Provience();
-            peovienceMap.TryGetValue(key,out provience);
+            Provience provience;
+            provienceMap.TryGetValue(key,out provience);
             return provience;
         }
 
@@ -181,7 +181,7 @@ namespace newReportClient
             {
                 cityMap = ToMap(cities);
             }
-            City city=new City();
+            City city;
             cityMap.TryGetValue(key,out city);
             return city;
         }
@@ -298,7 +298,7 @@ namespace newReportClient
             {
                 countyMap = ToMap(counties);
             }
-            County county=new County();
+            County county;
             countyMap.TryGetValue(key,out county);
             return county;
         }

@@ -22,9 +22,9 @@ namespace newReportClient.rentaVia.jun_gong_shi_xiang
             if (!(o is ZhongDaShiXiangGroup)) return;
             foreach(ZhongDaShiXiangModel z in ((ZhongDaShiXiangGroup)o).ZdsxGroup)
             {
-                ZhongDaShiXiangPanel p = new ZhongDaShiXiangPanel();
-                // Looking up by the model's value replaces the fresh panel, so only panels already
-                // added under a matching TypeCode receive the data; other models are skipped.
+                ZhongDaShiXiangPanel p;
+                // Only panels already added under a matching TypeCode receive the data; other
+                // models are skipped.
                 if (zdsxMap.TryGetValue(z.value,out p))
                     p.InitializeTextBoxes(z);
             }

@@ -69,7 +69,7 @@ namespace newReportClient.rentaVia.jun_gong_shi_xiang
             // label
             // 
             this.label.AutoSize = true;
-            this.label.BackColor = System.Drawing.Color.FromArgb( (int)(byte)250,(int)(byte)250, (int)(byte)250);
+            this.label.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
             this.label.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.label.ForeColor = System.Drawing.Color.DimGray;
